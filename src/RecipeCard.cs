@@ -226,12 +226,13 @@ namespace Gourmet_Recipe_Book
 
         /// <summary>
         /// Runs each time the preview opens. It swaps the built-in print button, which would print
-        /// with no printer choice, for one that shows a PrintDialog first. It assumes Controls[1]
-        /// is the preview toolbar and that Items[0] is its print button; if either index changes,
-        /// the cast fails or the wrong item is replaced.
+        /// with no printer choice, for one that shows a PrintDialog first. On .NET, Controls[1] is
+        /// the preview's ToolStrip and Items[0] its print button; under Mono, Controls[0] is a
+        /// ToolBar and Buttons[0] its print button, which MonoPrintButton takes over instead.
         /// </summary>
         private void printPreviewDialog1_Shown(object sender, EventArgs e)
         {
+            if (MonoPrintButton(printPreviewDialog1, myPrintItemClicked)) return;
             //Get a reference to the ToolStrip control.
             ToolStrip ToolStripPreview = (ToolStrip)printPreviewDialog1.Controls[1];
 
@@ -248,6 +249,32 @@ namespace Gourmet_Recipe_Book
 
             //Remove the default print button from the ToolStrip control.
             ToolStripPreview.Items.Remove(PrintButton);
+        }
+
+        /// <summary>
+        /// Mono's preview toolbar is a ToolBar whose own click handler does not print and passes
+        /// over buttons whose Tag is not an int. The print button's Tag becomes the handler to run,
+        /// once, as the dialog is reused. Mono leaves the preview's PrintController on the document,
+        /// and its PrintDialog wraps whatever controller the document has, so the print goes through
+        /// a StandardPrintController to reach the printer. The old controller is put back afterwards,
+        /// as .NET does, or the preview's next opening would print instead of drawing.
+        /// </summary>
+        private static bool MonoPrintButton(PrintPreviewDialog dialog, EventHandler print)
+        {
+            ToolBar toolBar = dialog.Controls[0] as ToolBar;
+            if (toolBar == null) return false;
+            if (toolBar.Buttons[0].Tag is int)
+            {
+                toolBar.Buttons[0].Tag = (EventHandler)((s, e) =>
+                {
+                    PrintController previewController = dialog.Document.PrintController;
+                    dialog.Document.PrintController = new StandardPrintController();
+                    print(s, e);
+                    dialog.Document.PrintController = previewController;
+                });
+                toolBar.ButtonClick += (s, e) => (e.Button.Tag as EventHandler)?.Invoke(s, e);
+            }
+            return true;
         }
 
         /// <summary>
@@ -276,6 +303,7 @@ namespace Gourmet_Recipe_Book
 
         private void printPreviewDialogFullPageText_Shown(object sender, EventArgs e)
         {
+            if (MonoPrintButton(printPreviewDialogFullPageText, myPrintItemFullPageTextClicked)) return;
             //Get a reference to the ToolStrip control.
             ToolStrip ToolStripPreview = (ToolStrip)printPreviewDialogFullPageText.Controls[1];
 
@@ -312,6 +340,7 @@ namespace Gourmet_Recipe_Book
 
         private void printPreviewDialogfourbysix_Shown(object sender, EventArgs e)
         {
+            if (MonoPrintButton(printPreviewDialogfourbysix, myPrintItemfourbysixClicked)) return;
             //Get a reference to the ToolStrip control.
             ToolStrip ToolStripPreview = (ToolStrip)printPreviewDialogfourbysix.Controls[1];
 
@@ -360,6 +389,7 @@ namespace Gourmet_Recipe_Book
 
         private void printPreviewDialogthreebyfive_Shown(object sender, EventArgs e)
         {
+            if (MonoPrintButton(printPreviewDialogthreebyfive, myPrintItemthreebyfiveClicked)) return;
             //Get a reference to the ToolStrip control.
             ToolStrip ToolStripPreview = (ToolStrip)printPreviewDialogthreebyfive.Controls[1];
 
