@@ -97,49 +97,30 @@ public class RecipeCardTests : IClassFixture<RecipeDatabase>
         }
     }
 
-    [Fact]
-    public void FullPageWithImagePrintsTheRecipeAndItsPicture()
+    [Theory]
+    [InlineData("printFullPageDocImage", KnownColor.Red)]
+    [InlineData("printFullPageText", KnownColor.White)]
+    public void FullPagePrintsTheRecipeAndThePictureOnlyWithImage(string document, KnownColor atThePicture)
     {
         using (RecipeCard card = new RecipeCard("1"))
         {
-            Bitmap page = PrintedPage(card, "printFullPageDocImage");
+            Bitmap page = PrintedPage(card, document);
             Assert.True(Inked(page, new Rectangle(20, 20, 400, 25)));
-            Assert.Equal(Color.Red.ToArgb(), page.GetPixel(600, 120).ToArgb());
+            Assert.Equal(Color.FromKnownColor(atThePicture).ToArgb(), page.GetPixel(600, 120).ToArgb());
         }
     }
 
-    [Fact]
-    public void FullPageTextOnlyLeavesThePictureOut()
+    [Theory]
+    [InlineData("printthreebyfive", 455, 250, 360)]
+    [InlineData("printfourbysix", 530, 360, 250)]
+    public void CardIsFramed(string document, int right, int bottom, int otherCardsBottom)
     {
         using (RecipeCard card = new RecipeCard("1"))
         {
-            Bitmap page = PrintedPage(card, "printFullPageText");
-            Assert.True(Inked(page, new Rectangle(20, 20, 400, 25)));
-            Assert.Equal(Color.White.ToArgb(), page.GetPixel(600, 120).ToArgb());
-        }
-    }
-
-    [Fact]
-    public void ThreeByFiveCardIsFramedAt455By250()
-    {
-        using (RecipeCard card = new RecipeCard("1"))
-        {
-            Bitmap page = PrintedPage(card, "printthreebyfive");
-            Assert.True(Inked(page, new Rectangle(208, 248, 4, 4)));
-            Assert.True(Inked(page, new Rectangle(453, 30, 4, 4)));
-            Assert.False(Inked(page, new Rectangle(208, 358, 4, 4)));
-        }
-    }
-
-    [Fact]
-    public void FourBySixCardIsFramedAt530By360()
-    {
-        using (RecipeCard card = new RecipeCard("1"))
-        {
-            Bitmap page = PrintedPage(card, "printfourbysix");
-            Assert.True(Inked(page, new Rectangle(208, 358, 4, 4)));
-            Assert.True(Inked(page, new Rectangle(528, 30, 4, 4)));
-            Assert.False(Inked(page, new Rectangle(208, 248, 4, 4)));
+            Bitmap page = PrintedPage(card, document);
+            Assert.True(Inked(page, new Rectangle(right - 2, 30, 4, 4)));
+            Assert.True(Inked(page, new Rectangle(208, bottom - 2, 4, 4)));
+            Assert.False(Inked(page, new Rectangle(208, otherCardsBottom - 2, 4, 4)));
         }
     }
 
