@@ -116,8 +116,14 @@ namespace Gourmet_Recipe_Book
                 Bitmap DrawIMG = new Bitmap(recipeimage.Image, new Size(300, 200));
 
                 g.DrawImage(DrawIMG, 450, 20);
+                DrawIMG.Dispose();
             }
 
+            f1.Dispose();
+            f2.Dispose();
+            f3.Dispose();
+            f4.Dispose();
+            blackbrush.Dispose();
 
         }
 
@@ -169,6 +175,12 @@ namespace Gourmet_Recipe_Book
 
             g.DrawString("If your recipe goes outside of the box, recipe may need to be condensed.", f4, blackbrush, new Rectangle(0, 400, 500, 20));
             g.DrawString("To Print Recipe Card, Select 4x6 and Landscape Mode in your Printer Properties.", f4, blackbrush, new Rectangle(0, 420, 500, 20));
+            f1.Dispose();
+            f2.Dispose();
+            f3.Dispose();
+            f4.Dispose();
+            blackbrush.Dispose();
+            myPen.Dispose();
         }
 
         /// <summary>
@@ -198,6 +210,11 @@ namespace Gourmet_Recipe_Book
 
             g.DrawString(directions.Text, f4, blackbrush, new Rectangle(20, 530, 700, 400));
 
+            f1.Dispose();
+            f2.Dispose();
+            f3.Dispose();
+            f4.Dispose();
+            blackbrush.Dispose();
 
         }
 
@@ -455,6 +472,12 @@ namespace Gourmet_Recipe_Book
 
             g.DrawString("If your recipe goes outside of the box, recipe may need to be condensed.", f4, blackbrush, new Rectangle(0, 400, 500, 20));
             g.DrawString("To Print Recipe Card, Select 3x5 and Landscape Mode in your Printer Properties.", f4, blackbrush, new Rectangle(0, 420, 500, 20));
+            f1.Dispose();
+            f2.Dispose();
+            f3.Dispose();
+            f4.Dispose();
+            blackbrush.Dispose();
+            myPen.Dispose();
         }
 
     }
