@@ -297,8 +297,7 @@ namespace Gourmet_Recipe_Book
         /// <summary>
         /// Prints the full page with image. Print runs only when the dialog returns OK, and it uses
         /// the printer and settings chosen there, because the dialog edits the same document's
-        /// PrinterSettings. Any error from the dialog or the print job is swallowed, so a failed
-        /// print closes without a message.
+        /// PrinterSettings. Any error from the dialog or the print job is shown in a message box.
         /// </summary>
         private void myPrintItemClicked(Object sender, EventArgs e)
         {
@@ -313,8 +312,9 @@ namespace Gourmet_Recipe_Book
                     printFullPageDocImage.Print();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -350,8 +350,9 @@ namespace Gourmet_Recipe_Book
                     printFullPageText.Print();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -387,8 +388,9 @@ namespace Gourmet_Recipe_Book
                     printfourbysix.Print();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -436,8 +438,9 @@ namespace Gourmet_Recipe_Book
                     printthreebyfive.Print();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
