@@ -256,13 +256,13 @@ namespace Gourmet_Recipe_Book
             //Get the existing Print button from the ToolStrip control.
             ToolStripItem PrintButton = ToolStripPreview.Items[0];
             //Create a new print button for the ToolStrip control.
-            ToolStripItem FindButton = ToolStripPreview.Items.Add(PrintButton.Text, PrintButton.Image, new EventHandler(myPrintItemClicked));
+            ToolStripItem NewPrintButton = ToolStripPreview.Items.Add(PrintButton.Text, PrintButton.Image, new EventHandler(myPrintItemClicked));
             // The copy is shown as an icon only, to match the built-in button it replaces. The
             // text is still kept as its tooltip.
-            FindButton.DisplayStyle = ToolStripItemDisplayStyle.Image;
+            NewPrintButton.DisplayStyle = ToolStripItemDisplayStyle.Image;
 
             //Put the new print button in the first position.
-            ToolStripPreview.Items.Insert(0, FindButton);
+            ToolStripPreview.Items.Insert(0, NewPrintButton);
 
             //Remove the default print button from the ToolStrip control.
             ToolStripPreview.Items.Remove(PrintButton);
@@ -327,11 +327,11 @@ namespace Gourmet_Recipe_Book
             //Get the existing Print button from the ToolStrip control.
             ToolStripItem PrintButton = ToolStripPreview.Items[0];
             //Create a new print button for the ToolStrip control.
-            ToolStripItem FindButton = ToolStripPreview.Items.Add(PrintButton.Text, PrintButton.Image, new EventHandler(myPrintItemFullPageTextClicked));
-            FindButton.DisplayStyle = ToolStripItemDisplayStyle.Image;
+            ToolStripItem NewPrintButton = ToolStripPreview.Items.Add(PrintButton.Text, PrintButton.Image, new EventHandler(myPrintItemFullPageTextClicked));
+            NewPrintButton.DisplayStyle = ToolStripItemDisplayStyle.Image;
 
             //Put the new print button in the first position.
-            ToolStripPreview.Items.Insert(0, FindButton);
+            ToolStripPreview.Items.Insert(0, NewPrintButton);
 
             //Remove the default print button from the ToolStrip control.
             ToolStripPreview.Items.Remove(PrintButton);
@@ -365,11 +365,11 @@ namespace Gourmet_Recipe_Book
             //Get the existing Print button from the ToolStrip control.
             ToolStripItem PrintButton = ToolStripPreview.Items[0];
             //Create a new print button for the ToolStrip control.
-            ToolStripItem FindButton = ToolStripPreview.Items.Add(PrintButton.Text, PrintButton.Image, new EventHandler(myPrintItemfourbysixClicked));
-            FindButton.DisplayStyle = ToolStripItemDisplayStyle.Image;
+            ToolStripItem NewPrintButton = ToolStripPreview.Items.Add(PrintButton.Text, PrintButton.Image, new EventHandler(myPrintItemfourbysixClicked));
+            NewPrintButton.DisplayStyle = ToolStripItemDisplayStyle.Image;
 
             //Put the new print button in the first position.
-            ToolStripPreview.Items.Insert(0, FindButton);
+            ToolStripPreview.Items.Insert(0, NewPrintButton);
 
             //Remove the default print button from the ToolStrip control.
             ToolStripPreview.Items.Remove(PrintButton);
@@ -415,11 +415,11 @@ namespace Gourmet_Recipe_Book
             //Get the existing Print button from the ToolStrip control.
             ToolStripItem PrintButton = ToolStripPreview.Items[0];
             //Create a new print button for the ToolStrip control.
-            ToolStripItem FindButton = ToolStripPreview.Items.Add(PrintButton.Text, PrintButton.Image, new EventHandler(myPrintItemthreebyfiveClicked));
-            FindButton.DisplayStyle = ToolStripItemDisplayStyle.Image;
+            ToolStripItem NewPrintButton = ToolStripPreview.Items.Add(PrintButton.Text, PrintButton.Image, new EventHandler(myPrintItemthreebyfiveClicked));
+            NewPrintButton.DisplayStyle = ToolStripItemDisplayStyle.Image;
 
             //Put the new print button in the first position.
-            ToolStripPreview.Items.Insert(0, FindButton);
+            ToolStripPreview.Items.Insert(0, NewPrintButton);
 
             //Remove the default print button from the ToolStrip control.
             ToolStripPreview.Items.Remove(PrintButton);
